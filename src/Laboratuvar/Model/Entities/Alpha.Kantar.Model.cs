@@ -389,10 +389,6 @@ namespace Alpha.Kantar.Model
     [Table("TblAlimMuhafazaDepoCikisBelgesi")]
     public class AlimMuhafazaDepoCikisBelgesi : ModelBase
     {
-        /// <summary>
-        /// The trailing numbers on the person fields come from the existing comments. They are kept
-        /// exactly as written and are not interpreted here.
-        /// </summary>
         public long? DepoSevkTeslimId { get; set; }
         public DateTime? Tarih { get; set; }
         public long? CariId { get; set; }//musteri
